@@ -113,6 +113,7 @@ namespace equationfix
         public String infixToPostfix(String equation)
         {
             stack p = new stack();
+            p.temp = new char[equation.Length];
 
             String opr = "";
             int j;

@@ -29,7 +29,7 @@ namespace equationfix
 
         public bool isStackFull()
         {
-            if (top < 100)
+            if (top < 99)
                 return false;
             return true;
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -46,6 +47,10 @@ namespace equationfix.Tests
         {
             Convert("(A+B)*C");
             AssertShown("Infix:", "Postfix:", "AB+C*", "Prefix:", "*+ABC");
+
+            // 51 operands: the postfix holds 101 characters.
+            Convert("A" + string.Concat(Enumerable.Repeat("+A", 50)));
+            AssertShown("Infix:", "Postfix:", "AA" + string.Concat(Enumerable.Repeat("+A", 49)) + "+", "Prefix:", new string('+', 50) + new string('A', 51));
         }
 
         [Fact]
@@ -60,6 +65,10 @@ namespace equationfix.Tests
         {
             Convert("AB+C*");
             AssertShown("Postfix:", "Prefix:", "*+ABC", "Infix:", "((A+B)*C)");
+
+            // 101 operands: one more than the stack holds.
+            Convert(new string('A', 101) + new string('+', 100));
+            Assert.Equal("Postfix:", TextOf("input"));
         }
 
         [Fact]
